@@ -62,8 +62,8 @@ namespace WindowsApplication1
                         // that is the entered value.
                         SendArray = BitConverter.GetBytes((short)ZSend8);
                     }
-                    // Clearing the other input fires TextBox4_TextChanged, which clears this box's
-                    // partner and swaps the button colours.
+                    // Clearing the other input fires TextBox4_TextChanged, which leaves this box
+                    // and the button colours as they are.
                     this.TextBox4.Text = "";
                 }
             }
@@ -205,8 +205,12 @@ namespace WindowsApplication1
 
         private void TextBox3_TextChanged(object sender, EventArgs e)
         {
-            // The two input boxes clear each other, so only one value is pending at a time;
-            // setting an already empty box again raises no further TextChanged.
+            // The two input boxes clear each other, so only one value is pending at a time; a box
+            // that has just been emptied leaves its partner alone, so what was typed there stays.
+            if (this.TextBox3.Text == "")
+            {
+                return;
+            }
             this.TextBox4.Text = "";
             this.Button2.BackColor = Color.FromArgb(100, 0xff, 0xaf);
             this.Button3.BackColor = Color.FromArgb(180, 180, 180);
@@ -214,6 +218,10 @@ namespace WindowsApplication1
 
         private void TextBox4_TextChanged(object sender, EventArgs e)
         {
+            if (this.TextBox4.Text == "")
+            {
+                return;
+            }
             this.TextBox3.Text = "";
             this.Button3.BackColor = Color.FromArgb(100, 0xff, 0xaf);
             this.Button2.BackColor = Color.FromArgb(180, 180, 180);

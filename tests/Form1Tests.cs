@@ -86,6 +86,21 @@ namespace WindowsApplication1
         }
 
         [Fact]
+        public void SendBoxesClearEachOtherButKeepWhatIsTyped()
+        {
+            using (Form1 form = ShowForm())
+            {
+                form.TextBox4.Text = "4660";
+                form.TextBox3.Text = "17";
+                Assert.Equal("17", form.TextBox3.Text);
+                Assert.Equal("", form.TextBox4.Text);
+                form.TextBox4.Text = "4660";
+                Assert.Equal("4660", form.TextBox4.Text);
+                Assert.Equal("", form.TextBox3.Text);
+            }
+        }
+
+        [Fact]
         public void ConnectOpensThePortTypedOrReportsFailure()
         {
             using (Form1 form = ShowForm())
