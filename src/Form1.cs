@@ -148,17 +148,20 @@ namespace WindowsApplication1
         }
 
         /// <summary>
-        /// Runs on a serial-port worker thread, so every control update goes through Invoke. Only a
-        /// count of exactly 1 or 2 is decoded; anything else just shows the count and is dropped.
+        /// Runs on a serial-port worker thread, so every control update goes through BeginInvoke,
+        /// which does not wait for the window: Close can wait for this handler. Only a count of exactly
+        /// 1 or 2 is decoded; anything else just shows the count and is dropped.
         /// </summary>
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // The count is taken once; bytes that arrive after this point are still thrown away by
-            // DiscardInBuffer below.
+            // Short pause so that a reply whose bytes come in more than one event is counted whole.
+            // The count is then taken once; bytes that arrive after this point are still thrown
+            // away by DiscardInBuffer below.
+            Thread.Sleep(50);
             int byteCount = this.SerialPort1.BytesToRead;
             byte lowByte = 0;
             byte highByte = 0;
-            base.Invoke(new MethodInvoker(() =>
+            base.BeginInvoke(new MethodInvoker(() =>
             {
                 this.TextBox10.Text = byteCount.ToString();
             }));
@@ -166,7 +169,7 @@ namespace WindowsApplication1
             {
                 lowByte = checked((byte) this.SerialPort1.ReadByte());
                 ZEmpf8 = lowByte;
-                base.Invoke(new MethodInvoker(() =>
+                base.BeginInvoke(new MethodInvoker(() =>
                 {
                     this.TextBox5.Text = ZEmpf8.ToString();
                     this.TextBox6.Text = "";
@@ -182,7 +185,7 @@ namespace WindowsApplication1
                 // first, as BitConverter does on a little-endian machine. Example: 0x34 then 0x12
                 // give 0x100 * 0x12 + 0x34 = 4660.
                 ZEmpf16 = checked((ushort) ((0x100 * highByte) + lowByte));
-                base.Invoke(new MethodInvoker(() =>
+                base.BeginInvoke(new MethodInvoker(() =>
                 {
                     this.TextBox5.Text = "";
                     this.TextBox6.Text = ZEmpf16.ToString();
@@ -190,8 +193,7 @@ namespace WindowsApplication1
                     this.TextBox8.Text = lowByte.ToString();
                 }));
             }
-            // Clears whatever is left so the next event starts on a fresh frame; a reply split
-            // across two events is lost.
+            // Clears whatever is left so the next event starts on a fresh frame.
             this.SerialPort1.DiscardInBuffer();
         }
 

@@ -139,13 +139,18 @@ namespace WindowsApplication1
         }
 
         [Fact]
-        public void SendTwoBytesComesBackLowByteFirst()
+        public void SendTwoBytesComesBackLowByteFirstEvenWhenSplit()
         {
             using (Form1 form = ShowConnected())
             {
                 form.TextBox4.Text = "4660";
                 form.Button3.PerformClick();
                 AssertReceived(form, "2", "", "4660", "18", "52");
+                // A reply whose second byte comes in a later receive event is still one reply.
+                form.SerialPort1.Write(new byte[] { 0x78 }, 0, 1);
+                Thread.Sleep(25);
+                form.SerialPort1.Write(new byte[] { 0x56 }, 0, 1);
+                AssertReceived(form, "2", "", "22136", "86", "120");
             }
         }
 
