@@ -33,10 +33,9 @@ namespace WindowsApplication1
                 this.Button3.BackColor = Color.FromArgb(100, 0xff, 0xaf);
                 this.Button5.BackColor = Color.FromArgb(0xff, 140, 0);
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 Interaction.MsgBox("Verbindung fehlgeschlagen!", MsgBoxStyle.OkOnly, null);
                 // On a failed open the port falls back to COM1 at 9600, while the text boxes keep
                 // what the user typed.
@@ -67,10 +66,9 @@ namespace WindowsApplication1
                     this.TextBox4.Text = "";
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 Interaction.MsgBox("Eingabe falsch!", MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
                 return;
@@ -98,10 +96,9 @@ namespace WindowsApplication1
                     this.TextBox3.Text = "";
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 Interaction.MsgBox("Eingabe falsch!", MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
                 return;
