@@ -5,7 +5,6 @@ namespace WindowsApplication1
     using System;
     using System.Drawing;
     using System.IO.Ports;
-    using System.Runtime.CompilerServices;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -40,7 +39,7 @@ namespace WindowsApplication1
                 // On a failed open the port falls back to COM1 at 9600, while the text boxes keep
                 // what the user typed.
                 this.SerialPort1.PortName = "COM1";
-                this.SerialPort1.BaudRate = Conversions.ToInteger("9600");
+                this.SerialPort1.BaudRate = 9600;
                 ProjectData.ClearProjectError();
             }
         }
@@ -140,7 +139,7 @@ namespace WindowsApplication1
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            this.Button5.BackColor = System.Drawing.Color.FromArgb(180, 180, 180);
+            this.Button5.BackColor = Color.FromArgb(180, 180, 180);
             this.TextBox3.Focus();
         }
 
